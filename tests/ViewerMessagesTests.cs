@@ -9,6 +9,7 @@ namespace Valderen.Tests
 
             Xunit.Assert.Equal("Back", messages.BackButtonToolTip);
             Xunit.Assert.Equal("Refresh", messages.RefreshMenuItemText);
+            Xunit.Assert.Equal("Find Next", messages.FindNextButtonToolTip);
             Xunit.Assert.Equal("Stop", messages.StopButtonToolTip);
         }
     }

@@ -122,7 +122,7 @@ namespace Valderen.Class
         {
             get
             {
-                return Valderen.Properties.Resources.CReportView_FindButtonToolTip;
+                return Valderen.Properties.Resources.CReportView_FindNextButtonToolTip;
             }
         }
 
